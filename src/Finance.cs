@@ -115,7 +115,9 @@ namespace Finances
             }
             else if (TS_ComboBoxValuta.Text.Trim() != "" && TS_ComboBoxValuta.Text != null)
             {
-                WHERE += String.Format("v.SHORT_NAME LIKE '%{0}%'", TS_ComboBoxValuta.Text.Trim().Replace("'", "''")) + " AND ";
+                // The exchange list names its two currencies v_v and v_p; typed text matches either.
+                WHERE += String.Format(forPRDK ? "v.SHORT_NAME LIKE '%{0}%'" : "(v_v.SHORT_NAME LIKE '%{0}%' OR v_p.SHORT_NAME LIKE '%{0}%')",
+                    TS_ComboBoxValuta.Text.Trim().Replace("'", "''")) + " AND ";
             }
 
             if (TB_COMMENT.Text.Trim() != "" && TB_COMMENT.Text != null)
