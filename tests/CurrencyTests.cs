@@ -35,6 +35,8 @@ namespace Finances.Tests
             int narrow = form.Width;
             Ui.Click(form, "ShowDetailsButton");
             Assert.True(form.Width > narrow);
+            Ui.Click(form, "ShowDetailsButton");
+            Assert.Equal(narrow, form.Width);
             ListView list = Ui.Get<ListView>(form, "listView1");
             list.Items[0].Selected = true;
             Ui.Get<TextBox>(form, "EBFullName").Text = "Гривня";
@@ -45,7 +47,6 @@ namespace Finances.Tests
             Ui.Click(form, "MB_OK");
 
             Assert.Equal("UAH Гривня", string.Join(";", db.GetValuta().Select(v => v.SHORT_NAME + " " + v.FULL_NAME)));
-            Ui.Click(form, "ShowDetailsButton");
         }
 
         [Fact]

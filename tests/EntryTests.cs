@@ -6,11 +6,6 @@ namespace Finances.Tests
 {
     public class EntryTests
     {
-        static string Row(ListViewItem item)
-        {
-            return string.Join("|", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(2).Select(s => s.Text));
-        }
-
         [Fact]
         public void A_new_income_with_a_new_client_name_shows_on_top_and_in_the_totals()
         {
@@ -26,7 +21,7 @@ namespace Finances.Tests
 
             Ui.Click(main, "MNewPR");
 
-            Assert.Equal("salary|1500.00|UAH|Employer|", Row(Ui.Get<ListView>(main, "listViewPR").Items[0]));
+            Assert.Equal("salary|1500.00|UAH|Employer|", Ui.Row(Ui.Get<ListView>(main, "listViewPR").Items[0]));
             Assert.Equal(StringsUA.S_Nadhod + ": 1500.00 UAH", Ui.Get<ToolStripStatusLabel>(main, "StatusLabelPrihod").Text);
             Assert.Equal("Employer", db.GetClientByID(2).NAME);
             Assert.Equal("Employer", Ui.Get<ComboBox>(main, "TS_ComboBoxClient").Items[1].ToString());
@@ -49,7 +44,7 @@ namespace Finances.Tests
 
             Ui.Key(main, "listViewPR", Keys.Return);
 
-            Assert.Equal("bread|45.50|UAH||Shop", Row(list.Items[0]));
+            Assert.Equal("bread|45.50|UAH||Shop", Ui.Row(list.Items[0]));
             Assert.Equal(45.5, db.GetZapis(n).SUMMA);
             Ui.Answer(DialogResult.No, DialogResult.Yes);
             Ui.Key(main, "listViewPR", Keys.Delete);
@@ -96,7 +91,7 @@ namespace Finances.Tests
             ListView list = Ui.Get<ListView>(main, "listViewDK");
             Assert.Empty(list.Items);
             Ui.Get<CheckBox>(main, "checkBox1").Checked = true;
-            Assert.Equal("200.00|200.00|UAH|Shop||", Row(Assert.Single(list.Items.Cast<ListViewItem>())));
+            Assert.Equal("200.00|200.00|UAH|Shop||", Ui.Row(Assert.Single(list.Items.Cast<ListViewItem>())));
             Assert.Equal(4, db.GetZapis(1).ID_TYP);
         }
     }

@@ -6,11 +6,6 @@ namespace Finances.Tests
 {
     public class ExchangeTests
     {
-        static string Row(ListViewItem item)
-        {
-            return string.Join("|", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(2).Select(s => s.Text));
-        }
-
         [Fact]
         public void A_new_exchange_shows_on_top_moves_both_balances_and_can_be_edited_and_deleted()
         {
@@ -32,7 +27,7 @@ namespace Finances.Tests
             Ui.Click(main, "MI_NewCE");
 
             ListView list = Ui.Get<ListView>(main, "listViewCE");
-            Assert.Equal("100.00|USD|4000.00|UAH|Exchanger|cash", Row(list.Items[0]));
+            Assert.Equal("100.00|USD|4000.00|UAH|Exchanger|cash", Ui.Row(list.Items[0]));
             Assert.Equal(StringsUA.S_Balance + ": 4000.00 UAH; -100.00 USD", Ui.Get<ToolStripStatusLabel>(main, "StatusLabelBalancePR").Text);
             Assert.Equal("Exchanger", Ui.Get<ComboBox>(main, "TS_ComboBoxClient").Items[1].ToString());
 
@@ -45,7 +40,7 @@ namespace Finances.Tests
             });
             Ui.Key(main, "listViewCE", Keys.Return);
             Assert.Equal(4100, db.GetCE(1).SUMM_P);
-            Assert.Equal("100.00|USD|4100.00|UAH|Exchanger|cash", Row(list.Items[0]));
+            Assert.Equal("100.00|USD|4100.00|UAH|Exchanger|cash", Ui.Row(list.Items[0]));
 
             Ui.Answer(DialogResult.Yes);
             Ui.Click(main, "MenuItem_DeleteCE");

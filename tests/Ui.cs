@@ -45,6 +45,14 @@ namespace Finances.Tests
             return db;
         }
 
+        /// <summary>
+        /// A list row from its third column on, the columns after the date and the hidden id.
+        /// </summary>
+        public static string Row(ListViewItem item)
+        {
+            return string.Join("|", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(2).Select(s => s.Text));
+        }
+
         public static T Get<T>(object owner, string field)
         {
             return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
