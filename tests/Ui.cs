@@ -74,7 +74,7 @@ namespace Finances.Tests
             Call(target, typeof(Control), "OnMouseClick", e);
         }
 
-        public static void Call(object target, Type type, string method, params object[] args)
+        static void Call(object target, Type type, string method, params object[] args)
         {
             type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
         }
