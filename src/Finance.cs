@@ -56,11 +56,10 @@ namespace Finances
         {
             Valuta FormValuta = new Valuta(ValutaArr, DB); ;
 
-            if (FormValuta.ShowDialog(this) == DialogResult.OK)
-            {
-                // The dialog edits ValutaArr in place, so the combo is rebuilt from the list.
-                FillValutaCombo();
-            }  
+            FormValuta.ShowDialog(this);
+            // The dialog edits ValutaArr in place, and Cancel puts fresh objects from the store
+            // into it, so the combo is rebuilt from the list whatever the answer.
+            FillValutaCombo();
 
         }
 
@@ -68,10 +67,8 @@ namespace Finances
         {
             EClient FormClient = new EClient(ClientArr, DB);
 
-            if (FormClient.ShowDialog(this) == DialogResult.OK)
-            {
-                FillClientsCombo();
-            }
+            FormClient.ShowDialog(this);
+            FillClientsCombo();
         }
 
         /// <summary>
@@ -621,13 +618,14 @@ namespace Finances
 
                     // The old row is removed and the edited one is re-inserted at the same
                     // position. If the edited entry no longer matches the filter, no row is
-                    // inserted there.
+                    // inserted there and none is selected.
                     Int32 ind = listViewPR.SelectedIndices[0];
                     listViewPR.Items.RemoveAt(ind);
 
                     FillListPR(false, ind, WHER);
 
-                    listViewPR.SelectedIndices.Add(ind);
+                    if (ind < listViewPR.Items.Count && listViewPR.Items[ind].SubItems[1].Text == zap.N.ToString())
+                        listViewPR.SelectedIndices.Add(ind);
 
                     FillStatusBar();
 
@@ -657,7 +655,8 @@ namespace Finances
 
                     FillListDK(false, ind, WHER);
 
-                    listViewDK.SelectedIndices.Add(ind);
+                    if (ind < listViewDK.Items.Count && listViewDK.Items[ind].SubItems[1].Text == zap.N.ToString())
+                        listViewDK.SelectedIndices.Add(ind);
 
                     FillStatusBar();
 
@@ -875,7 +874,8 @@ namespace Finances
 
                     FillListCE(false, ind, WHER);
 
-                    listViewCE.SelectedIndices.Add(ind);
+                    if (ind < listViewCE.Items.Count && listViewCE.Items[ind].SubItems[1].Text == zap.ID_CE.ToString())
+                        listViewCE.SelectedIndices.Add(ind);
 
                     FillStatusBar();
 

@@ -67,6 +67,23 @@ namespace Finances.Tests
         }
 
         [Fact]
+        public void Cancel_in_the_editor_leaves_the_stored_name_in_the_filter()
+        {
+            BazaWork db = Ui.Seeded();
+            Finance main = new Finance(db);
+            Ui.OnShown<Valuta>(v =>
+            {
+                Ui.Get<ListView>(v, "listView1").Items[0].Selected = true;
+                Ui.Get<TextBox>(v, "EBShortName").Text = "XXX";
+                Ui.Click(v, "MB_Cancell");
+            });
+
+            Ui.Click(main, "MenuValutaEdit");
+
+            Assert.Equal("UAH USD", string.Join(" ", Ui.Get<ComboBox>(main, "TS_ComboBoxValuta").Items.Cast<object>()));
+        }
+
+        [Fact]
         public void Cancel_reverts_the_shared_list_and_leaves_the_store()
         {
             BazaWork db = Ui.Seeded();

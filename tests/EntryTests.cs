@@ -94,5 +94,28 @@ namespace Finances.Tests
             Assert.Equal("200.00|200.00|UAH|Shop||", Ui.Row(Assert.Single(list.Items.Cast<ListViewItem>())));
             Assert.Equal(4, db.GetZapis(1).ID_TYP);
         }
+
+        [Fact]
+        public void Editing_the_only_debt_to_fully_repaid_takes_it_off_the_list_and_refreshes_the_totals()
+        {
+            BazaWork db = Ui.Seeded();
+            int n = db.InsertZapis(new _zapis { ID_TYP = 3, ID_CLIENT = 1, ID_VALUTA = 1, SUMMA = 500, SUMMA_POGASH = 200, PRYM = "loan" });
+            Finance main = new Finance(db);
+            main.Show();
+            Ui.Get<TabControl>(main, "tabControl1").SelectedTab = Ui.Get<TabPage>(main, "Borg");
+            ListView list = Ui.Get<ListView>(main, "listViewDK");
+            list.Items[0].Selected = true;
+            Ui.OnShown<EditZapis>(d =>
+            {
+                Ui.Get<TextBox>(d, "TBSummaPogash").Text = "500";
+                Ui.Click(d, "OK");
+            });
+
+            Ui.Key(main, "listViewDK", Keys.Return);
+
+            Assert.Empty(list.Items);
+            Assert.Equal(500, db.GetZapis(n).SUMMA_POGASH);
+            Assert.Equal(StringsUA.S_BalanceBorg + ": 0.00 UAH", Ui.Get<ToolStripStatusLabel>(main, "StatusLabelBorgBalance").Text);
+        }
     }
 }
