@@ -68,6 +68,7 @@ namespace Finances
                 return valuta_list;
             }
             catch { return valuta_list; }
+            finally { connection.Close(); }
         }
 
         public _valuta GetValutaByID(int ID_VALUTA)
@@ -91,6 +92,7 @@ namespace Finances
                 return v;
             }
             catch { return v; }
+            finally { connection.Close(); }
         }
 
         public bool InsertValuta(_valuta vinsert)
@@ -323,7 +325,7 @@ namespace Finances
                 OleDbDataReader odr = cmd.ExecuteReader();
                 while (odr.Read())
                 {
-                    ID_NEW = (int)odr.GetValue(0);
+                    if (odr.GetValue(0) != DBNull.Value) ID_NEW = (int)odr.GetValue(0);
                 }
                 odr.Close();
             }
@@ -356,7 +358,7 @@ namespace Finances
                 OleDbDataReader odr = cmd.ExecuteReader();
                 while (odr.Read())
                 {
-                    ID_NEW = (int)odr.GetValue(0);
+                    if (odr.GetValue(0) != DBNull.Value) ID_NEW = (int)odr.GetValue(0);
                 }
                 odr.Close();
             }

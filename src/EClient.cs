@@ -588,6 +588,8 @@ namespace Finances
             IT1.Selected=true;
             // The form is widened so that the editor for the new row is visible.
             Width=this_width;
+            show_details=true;
+            ShowDetailsButton.Text="<<";
             TBNazva.Focus();
         }
         private void DeleteClient_Click(object sender, System.EventArgs e)

@@ -189,6 +189,15 @@ namespace Finances
                     rep = rep + StringsUA.S_EM_SetSumB0 + "\n";
                     this.errorProvider1.SetError(this.TBSUMMA, StringsUA.S_EM_SetSumB0);
                 }
+                try
+                {
+                    Convert.ToDouble(this.TBSummaPogash.Text);
+                }
+                catch
+                {
+                    rep = rep + StringsUA.S_EM_SumFormat + "\n";
+                    this.errorProvider4.SetError(this.TBSummaPogash, StringsUA.S_EM_SumFormat);
+                }
             }
             if ((rep == "") || (rep == null))
             {
@@ -244,7 +253,6 @@ namespace Finances
         {
             if (this.CheckControlsForRightEnter())
             {
-                base.DialogResult = DialogResult.OK;
                 bool flag = true;
                 string text = this.CBClient.Text;
                 text = text.Trim();
@@ -307,6 +315,7 @@ namespace Finances
                 {
                     this.DB.UpdateZapis(this.z);
                 }
+                base.DialogResult = DialogResult.OK;
                 base.Close();
             }
         }

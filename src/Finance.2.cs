@@ -40,7 +40,7 @@ namespace Finances
                     Application.Run(fr);
                 }
             }
-            catch { }
+            catch (Exception exc) { MessageBox.Show(exc.Message, StringsUA.S_ErrorFound); }
             
         }
     }

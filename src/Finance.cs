@@ -131,10 +131,11 @@ namespace Finances
             }
 
             // Dates are compared as OLE Automation day numbers. The comma-to-dot replace keeps the
-            // SQL valid under cultures that format 45000,5 with a decimal comma. The upper bound
-            // is the "to" date plus one day, so the whole last day is included: a "to" date of
-            // 45365.4 gives 45366.4.
-            WHERE += String.Format("(a.DATA BETWEEN {0} and {1})", TS_DATE_FROM.Value.ToOADate().ToString().Replace(",", "."), TS_DATE_TO.Value.AddDays(1).ToOADate().ToString().Replace(",", ".")) + " AND ";
+            // SQL valid under cultures that format 45000,5 with a decimal comma. The pickers carry
+            // the time of day, so both bounds drop it: the lower bound is the start of the "from"
+            // day, and the upper bound is the start of the day after the "to" date, so the whole
+            // last day is included: a "to" date of 45365.4 gives 45366.
+            WHERE += String.Format("(a.DATA BETWEEN {0} and {1})", TS_DATE_FROM.Value.Date.ToOADate().ToString().Replace(",", "."), TS_DATE_TO.Value.Date.AddDays(1).ToOADate().ToString().Replace(",", ".")) + " AND ";
             // Cut the trailing " AND " (5 characters) left by the last clause. The date clause is
             // always added, so the result is never empty and always starts with " AND ", ready to
             // be appended to a query that already has its own WHERE. Example: " AND a.ID_CLIENT=3

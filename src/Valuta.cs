@@ -83,6 +83,8 @@ namespace Finances
             listView1.Items.Add(newItem);
             newItem.Selected = true;
             this.Width = this_width;
+            show_details = true;
+            ShowDetailsButton.Text = "<<";
             EBShortName.Focus();
         }
 

@@ -55,6 +55,28 @@ namespace Finances.Tests
         }
 
         [Fact]
+        public void Editing_the_last_entry_out_of_the_comment_filter_takes_it_off_the_list()
+        {
+            BazaWork db = Ui.Seeded();
+            int n = db.InsertZapis(new _zapis { ID_TYP = 2, ID_CLIENT = 1, ID_VALUTA = 1, SUMMA = 30, PRYM = "bread" });
+            Finance main = new Finance(db);
+            main.Show();
+            Ui.Get<TextBox>(main, "TB_COMMENT").Text = "bread";
+            ListView list = Ui.Get<ListView>(main, "listViewPR");
+            list.Items[0].Selected = true;
+            Ui.OnShown<EditZapis>(d =>
+            {
+                Ui.Get<TextBox>(d, "TBPRYM").Text = "rye";
+                Ui.Click(d, "OK");
+            });
+
+            Ui.Key(main, "listViewPR", Keys.Return);
+
+            Assert.Empty(list.Items);
+            Assert.Equal("rye", db.GetZapis(n).PRYM);
+        }
+
+        [Fact]
         public void OK_refuses_a_missing_client_and_a_zero_sum_and_writes_nothing()
         {
             BazaWork db = Ui.Seeded();
@@ -69,6 +91,25 @@ namespace Finances.Tests
             Assert.Contains(StringsUA.S_EM_SetSumB0, said[0]);
             Assert.Empty(db.GetZapisForShow("", ""));
             Assert.True(dialog.Visible);
+        }
+
+        [Fact]
+        public void A_new_client_that_cannot_be_stored_leaves_the_dialog_unanswered_and_writes_nothing()
+        {
+            BazaWork db = Ui.Seeded();
+            EditZapis dialog = new EditZapis(new _zapis(), db.GetValuta(), db.GetClient(), db, true, false);
+            // Stored after the dialog read the clients, so the id it gives the new name is taken.
+            db.InsertClient(new _client { ID_CLIENT = 2, NAME = "Cafe" });
+            dialog.Show();
+            Ui.Get<ComboBox>(dialog, "CBClient").Text = "Employer";
+            Ui.Get<TextBox>(dialog, "TBSUMMA").Text = "10";
+            var said = Ui.Answer(DialogResult.OK);
+
+            Ui.Click(dialog, "OK");
+
+            Assert.StartsWith(StringsUA.S_ErrorFound, Assert.Single(said));
+            Assert.Equal(DialogResult.None, dialog.DialogResult);
+            Assert.Empty(db.GetZapisForShow("", ""));
         }
 
         [Fact]
@@ -93,6 +134,25 @@ namespace Finances.Tests
             Ui.Get<CheckBox>(main, "checkBox1").Checked = true;
             Assert.Equal("200.00|200.00|UAH|Shop||", Ui.Row(Assert.Single(list.Items.Cast<ListViewItem>())));
             Assert.Equal(4, db.GetZapis(1).ID_TYP);
+        }
+
+        [Fact]
+        public void OK_refuses_a_repaid_amount_that_is_not_a_number()
+        {
+            BazaWork db = Ui.Seeded();
+            _zapis zap = new _zapis { ID_TYP = 3 };
+            EditZapis dialog = new EditZapis(zap, db.GetValuta(), db.GetClient(), db, true, true);
+            dialog.Show();
+            Ui.Get<ComboBox>(dialog, "CBClient").Text = "Shop";
+            Ui.Get<TextBox>(dialog, "TBSUMMA").Text = "200";
+            Ui.Get<TextBox>(dialog, "TBSummaPogash").Text = "";
+            var said = Ui.Answer(DialogResult.OK);
+
+            Ui.Click(dialog, "OK");
+
+            Assert.Equal(StringsUA.S_Attention + ": " + StringsUA.S_EM_SumFormat, Assert.Single(said).Trim());
+            Assert.Equal(0, zap.SUMMA);
+            Assert.Empty(db.GetZapisForShow("", ""));
         }
 
         [Fact]

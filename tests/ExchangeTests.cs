@@ -49,6 +49,28 @@ namespace Finances.Tests
         }
 
         [Fact]
+        public void Editing_the_last_exchange_out_of_the_comment_filter_takes_it_off_the_list()
+        {
+            BazaWork db = Ui.Seeded();
+            int id = db.InsertCE(new _currency_exchange { ID_CLIENT = 1, SUMM_V = 1, ID_VALUTA_V = 2, SUMM_P = 40, ID_VALUTA_P = 1, PRYM = "cash" });
+            Finance main = new Finance(db);
+            main.Show();
+            Ui.Get<TextBox>(main, "TB_COMMENT").Text = "cash";
+            ListView list = Ui.Get<ListView>(main, "listViewCE");
+            list.Items[0].Selected = true;
+            Ui.OnShown<EditCE>(d =>
+            {
+                Ui.Get<TextBox>(d, "TBPRYM").Text = "card";
+                Ui.Click(d, "OK");
+            });
+
+            Ui.Key(main, "listViewCE", Keys.Return);
+
+            Assert.Empty(list.Items);
+            Assert.Equal("card", db.GetCE(id).PRYM);
+        }
+
+        [Fact]
         public void OK_refuses_a_zero_sum_and_writes_nothing()
         {
             BazaWork db = Ui.Seeded();

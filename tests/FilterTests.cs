@@ -45,8 +45,13 @@ namespace Finances.Tests
             Ui.Get<DateTimePicker>(main, "TS_DATE_FROM").Value = DateTime.Now.AddYears(-3);
             Ui.Get<DateTimePicker>(main, "TS_DATE_TO").Value = DateTime.Now.AddYears(-1);
             Assert.Equal("old", Column(main, "listViewPR", 2));
+            // The pickers carry the time of day, and the range is still whole days.
+            Ui.Get<DateTimePicker>(main, "TS_DATE_TO").Value = DateTime.Now.AddYears(-2).AddDays(-1);
+            Assert.Equal("", Column(main, "listViewPR", 2));
+            Ui.Get<DateTimePicker>(main, "TS_DATE_FROM").Value = DateTime.Now.AddYears(-2);
 
             Ui.Get<DateTimePicker>(main, "TS_DATE_TO").Value = DateTime.Now;
+            Assert.Equal("bread old", Column(main, "listViewPR", 2));
             Ui.Get<ComboBox>(main, "TS_ComboBoxClient").SelectedIndex = -1;
             Ui.Get<ComboBox>(main, "TS_ComboBoxValuta").SelectedIndex = 1;
             Assert.Equal("coffee", Column(main, "listViewPR", 2));
