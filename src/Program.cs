@@ -23,7 +23,7 @@ namespace Finances
             BazaWork baza = null;
             string DefaultParh = Application.StartupPath;
             // Keeps the text up to and including the first backslash of the startup path, e.g.
-            // "C:\Apps\Fin" gives "C:\". Throws if the path has no backslash.
+            // "C:\Apps\Fin" gives "C:\". A path with no backslash gives an empty string.
             DefaultParh = DefaultParh.Substring(0, DefaultParh.IndexOf("\\") + 1);
             try
             {
