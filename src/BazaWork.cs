@@ -60,7 +60,7 @@ namespace Finances
                     v.ID_VALUTA = (short)odr.GetValue(0);
                     v.SHORT_NAME = odr.GetValue(1).ToString();
                     v.FULL_NAME = odr.GetValue(2).ToString();
-                    v.status = 0;
+                    v.status = Status.Nothing;
                     valuta_list.Add(v);
                 }
                 odr.Close();
@@ -85,7 +85,7 @@ namespace Finances
                     v.ID_VALUTA = (short)odr.GetValue(0);
                     v.SHORT_NAME = odr.GetValue(1).ToString();
                     v.FULL_NAME = odr.GetValue(2).ToString();
-                    v.status = 0;
+                    v.status = Status.Nothing;
                 }
                 odr.Close();
                 connection.Close();
@@ -134,7 +134,7 @@ namespace Finances
                     c.show_in_rozhod = (bool)odr.GetValue(3);
                     c.show_in_debit = (bool)odr.GetValue(4);
                     c.show_in_credit = (bool)odr.GetValue(5);
-                    c.status = 0;
+                    c.status = Status.Nothing;
                     _alist.Add(c);
                 }
                 odr.Close();
@@ -160,7 +160,7 @@ namespace Finances
                     c.show_in_rozhod = (bool)odr.GetValue(3);
                     c.show_in_debit = (bool)odr.GetValue(4);
                     c.show_in_credit = (bool)odr.GetValue(5);
-                    c.status = 0;
+                    c.status = Status.Nothing;
                 }
                 odr.Close();
             }

@@ -352,15 +352,15 @@ namespace Finances
         #region Buttons Event
         private void MB_Cancell_Click(object sender, System.EventArgs e)
         {
-            // Walk backwards so that RemoveAt does not shift the rows still to be visited. Status
-            // 1 rows were never saved, so they are simply dropped. Status 2 (changed) and 3
-            // (marked for delete) rows are reloaded from the database, which discards the edits
-            // made in this dialog.
+            // Walk backwards so that RemoveAt does not shift the rows still to be visited. Inserted
+            // rows were never saved, so they are simply dropped. Updated and Deleted (marked for
+            // delete) rows are reloaded from the database, which discards the edits made in this
+            // dialog.
             for (int i= ClientArr.Count-1; i>-1; i--)
             {
-                if (ClientArr[i].status==1) ClientArr.RemoveAt(i);
+                if (ClientArr[i].status==Status.Inserted) ClientArr.RemoveAt(i);
                 else
-                    if ((ClientArr[i].status==2)||(ClientArr[i].status==3))
+                    if ((ClientArr[i].status==Status.Updated)||(ClientArr[i].status==Status.Deleted))
                         ClientArr[i]= DB.GetClientByID( ClientArr[i].ID_CLIENT );                
             }
             Close();
@@ -372,10 +372,10 @@ namespace Finances
             for (int i= ClientArr.Count-1; i>-1; i--)
             {                
                 // CHANGED
-                if (ClientArr[i].status==2)
+                if (ClientArr[i].status==Status.Updated)
                 {
                     if (DB.UpdateClient(ClientArr[i]))
-                       ClientArr[i].status=0;
+                       ClientArr[i].status=Status.Nothing;
                     else
                     {
                         ERROR+= ClientArr[i].NAME+"- "+StringsUA.S_UpdateOperation+StringsUA.S_Fails +" \n ";
@@ -385,14 +385,14 @@ namespace Finances
                     }
                 };
                 // NEW ITEM
-                if (ClientArr[i].status==1)
+                if (ClientArr[i].status==Status.Inserted)
                 {
                     // A new row whose name was never filled in is discarded without an insert.
                     if (ClientArr[i].NAME==""||ClientArr[i].NAME==null) ClientArr.RemoveAt(i);
                     else 
                         if (DB.InsertClient(ClientArr[i]))
                         {
-                            ClientArr[i].status=0;
+                            ClientArr[i].status=Status.Nothing;
                         }
                         else
                         {
@@ -404,10 +404,10 @@ namespace Finances
                 }
                 else
                     // DELETE check
-                    if (ClientArr[i].status==3)
+                    if (ClientArr[i].status==Status.Deleted)
                     {
                         // The delete reaches the database only here. DeleteClient_Click only marks
-                        // the row with status 3.
+                        // the row Deleted.
                         if (DB.DeleteClient( ClientArr[i] ))
                         {
                             ClientArr.RemoveAt(i);
@@ -460,9 +460,9 @@ namespace Finances
                     if (ClientArr[i].ID_CLIENT==Convert.ToInt32(listView1.SelectedItems[0].SubItems[0].Text)) 
                     {
                         ClientArr[i].NAME=TBNazva.Text;
-                        // Status 1 is kept here so that a new row is inserted on OK rather than
+                        // Inserted is kept here so that a new row is inserted on OK rather than
                         // updated.
-                        if (ClientArr[i].status !=1) ClientArr[i].status=2;
+                        if (ClientArr[i].status !=Status.Inserted) ClientArr[i].status=Status.Updated;
                         i=ClientArr.Count;
                     }
             }
@@ -509,9 +509,9 @@ namespace Finances
                     if (ClientArr[i].ID_CLIENT==Convert.ToInt32(listView1.SelectedItems[0].SubItems[0].Text)) 
                     {
                         ClientArr[i].show_in_prihod=CBPrihod.Checked;
-                        // A new row keeps status 1 so that it is still inserted rather than
+                        // A new row stays Inserted so that it is still inserted rather than
                         // updated.
-                        if (ClientArr[i].status!=1) ClientArr[i].status=2;
+                        if (ClientArr[i].status!=Status.Inserted) ClientArr[i].status=Status.Updated;
                         i=ClientArr.Count;
                     }
             }
@@ -526,7 +526,7 @@ namespace Finances
                     if (ClientArr[i].ID_CLIENT==Convert.ToInt32(listView1.SelectedItems[0].SubItems[0].Text)) 
                     {
                         ClientArr[i].show_in_rozhod=CBRozhod.Checked;
-                        if (ClientArr[i].status!=1) ClientArr[i].status=2;
+                        if (ClientArr[i].status!=Status.Inserted) ClientArr[i].status=Status.Updated;
                         i=ClientArr.Count;
                     }
             }
@@ -541,7 +541,7 @@ namespace Finances
                     if (ClientArr[i].ID_CLIENT==Convert.ToInt32(listView1.SelectedItems[0].SubItems[0].Text)) 
                     {
                         ClientArr[i].show_in_debit=CBDebet.Checked;
-                        if (ClientArr[i].status!=1) ClientArr[i].status=2;
+                        if (ClientArr[i].status!=Status.Inserted) ClientArr[i].status=Status.Updated;
                         i=ClientArr.Count;
                     }
             }
@@ -556,7 +556,7 @@ namespace Finances
                     if (ClientArr[i].ID_CLIENT==Convert.ToInt32(listView1.SelectedItems[0].SubItems[0].Text)) 
                     {
                         ClientArr[i].show_in_credit=CBKredit.Checked;
-                        if (ClientArr[i].status!=1) ClientArr[i].status=2;
+                        if (ClientArr[i].status!=Status.Inserted) ClientArr[i].status=Status.Updated;
                         i=ClientArr.Count;
                     }
             }
@@ -571,8 +571,7 @@ namespace Finances
             // ADD TO LIST
             _client CL=new _client();
             CL.ID_CLIENT=(short)MAX_ID;
-            // Status codes used here: 0 saved, 1 new, 2 changed, 3 marked for delete.
-            CL.status=1;                // NEW CELL
+            CL.status=Status.Inserted;                // NEW CELL
             MAX_ID++;
             ClientArr.Add(CL);
             // ADD TO LISTVIEW
@@ -610,7 +609,7 @@ namespace Finances
                             {
                                 // A row already in the database is only marked and is deleted on
                                 // OK. A new row has never been saved, so it is removed at once.
-                                if (ClientArr[i].status !=1) ClientArr[i].status=3;     // DELETE
+                                if (ClientArr[i].status !=Status.Inserted) ClientArr[i].status=Status.Deleted;     // DELETE
                                 else ClientArr.RemoveAt(i);                             // NOT SAVE => DELELTE
                                 i=ClientArr.Count;
                             }

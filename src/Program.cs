@@ -47,7 +47,7 @@ namespace Finances
     /// <summary>
     /// Edit state carried by each record.
     /// </summary>
-    enum Status
+    public enum Status
     {
         Nothing,
         Inserted,

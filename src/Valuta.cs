@@ -7,9 +7,9 @@ namespace Finances
     public partial class Valuta : Form
     {
         /// <summary>
-        /// Shared with the caller, not copied. Entries carry a status: 0 unchanged, 1 added here
-        /// and not yet in the database, 2 edited, 3 marked for deletion. OK and Cancel both act on
-        /// these codes.
+        /// Shared with the caller, not copied. Entries carry a Status: Nothing when unchanged,
+        /// Inserted when added here and not yet in the database, Updated when edited, Deleted when
+        /// marked for deletion. OK and Cancel both act on it.
         /// </summary>
         private List<_valuta> ValutaArr;
         private int this_width;
@@ -70,9 +70,9 @@ namespace Finances
             _valuta val = new _valuta();
             // The cast to short wraps once MAX_ID goes past 32767.
             val.ID_VALUTA = (short)MAX_ID;
-            // Status 1 means the row exists only in memory, so Cancel or an empty short name
+            // Inserted means the row exists only in memory, so Cancel or an empty short name
             // simply drops it.
-            val.status = 1;
+            val.status = Status.Inserted;
             MAX_ID++;
             ValutaArr.Add(val);
             string[] row = new string[3];
@@ -101,12 +101,12 @@ namespace Finances
                     {
                         if (ValutaArr[i].ID_VALUTA == Convert.ToInt32(listView1.SelectedItems[0].SubItems[0].Text))
                         {
-                            // A row already in the database is only marked 3 and deleted on OK. A
-                            // row added in this session is removed at once, since there is nothing
-                            // to delete in the database.
-                            if (ValutaArr[i].status != 1)
+                            // A row already in the database is only marked Deleted and deleted on
+                            // OK. A row added in this session is removed at once, since there is
+                            // nothing to delete in the database.
+                            if (ValutaArr[i].status != Status.Inserted)
                             {
-                                ValutaArr[i].status = 3;
+                                ValutaArr[i].status = Status.Deleted;
                             }
                             else
                             {
@@ -144,10 +144,10 @@ namespace Finances
                     if (ValutaArr[i].ID_VALUTA == Convert.ToInt32(listView1.SelectedItems[0].SubItems[0].Text))
                     {
                         ValutaArr[i].SHORT_NAME = EBShortName.Text;
-                        // A new row stays at 1 so that OK inserts it instead of updating it.
-                        if (ValutaArr[i].status != 1)
+                        // A new row stays Inserted so that OK inserts it instead of updating it.
+                        if (ValutaArr[i].status != Status.Inserted)
                         {
-                            ValutaArr[i].status = 2;
+                            ValutaArr[i].status = Status.Updated;
                         }
                         i = ValutaArr.Count;
                     }
@@ -165,9 +165,9 @@ namespace Finances
                     if (ValutaArr[i].ID_VALUTA == Convert.ToInt32(listView1.SelectedItems[0].SubItems[0].Text))
                     {
                         ValutaArr[i].FULL_NAME = EBFullName.Text;
-                        if (ValutaArr[i].status != 1)
+                        if (ValutaArr[i].status != Status.Inserted)
                         {
-                            ValutaArr[i].status = 2;
+                            ValutaArr[i].status = Status.Updated;
                         }
                         i = ValutaArr.Count;
                     }
@@ -180,11 +180,11 @@ namespace Finances
             // The loop runs backwards so RemoveAt does not shift rows it has not yet visited.
             for (int i = ValutaArr.Count - 1; i > -1; i--)
             {
-                if (ValutaArr[i].status == 1)
+                if (ValutaArr[i].status == Status.Inserted)
                 {
                     ValutaArr.RemoveAt(i);
                 }
-                else if (ValutaArr[i].status == 2 || ValutaArr[i].status == 3)
+                else if (ValutaArr[i].status == Status.Updated || ValutaArr[i].status == Status.Deleted)
                 {
                     // Edited and marked rows are reloaded from the database, which undoes changes
                     // made to the shared list.
@@ -201,11 +201,11 @@ namespace Finances
             // and its reloaded status then decides the later checks in the same pass.
             for (int i = ValutaArr.Count - 1; i > -1; i--)
             {
-                if (ValutaArr[i].status == 2)
+                if (ValutaArr[i].status == Status.Updated)
                 {
                     if (DB.UpdateValuta(ValutaArr[i]))
                     {
-                        ValutaArr[i].status = 0;
+                        ValutaArr[i].status = Status.Nothing;
                     }
                     else
                     {
@@ -213,7 +213,7 @@ namespace Finances
                         ValutaArr[i] = DB.GetValutaByID(ValutaArr[i].ID_VALUTA);
                     }
                 }
-                if (ValutaArr[i].status == 1)
+                if (ValutaArr[i].status == Status.Inserted)
                 {
                     // A new row left without a short name is dropped without a database call and
                     // without an error message.
@@ -223,7 +223,7 @@ namespace Finances
                     }
                     else if (DB.InsertValuta(ValutaArr[i]))
                     {
-                        ValutaArr[i].status = 0;
+                        ValutaArr[i].status = Status.Nothing;
                     }
                     else
                     {
@@ -231,7 +231,7 @@ namespace Finances
                         ValutaArr.RemoveAt(i);
                     }
                 }
-                else if (ValutaArr[i].status == 3)
+                else if (ValutaArr[i].status == Status.Deleted)
                 {
                     if (DB.DeleteValuta(ValutaArr[i]))
                     {

@@ -16,7 +16,7 @@ namespace Finances
         /// <summary>
         /// статус синхронизации
         /// </summary>
-        public int status = 0;
+        public Status status = Status.Nothing;
 
         /// <summary>
         /// Показывать в Приходах, при работе с этим клиентом

@@ -20,7 +20,7 @@ namespace Finances
         /// <summary>
         /// статус синхронизации
         /// </summary>
-        public int status = 0;
+        public Status status = Status.Nothing;
 
         
         /// <summary>
