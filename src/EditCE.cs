@@ -72,22 +72,22 @@ namespace Finances
             else
             {
                 this.Text = StringsUA.S_EditCE;
-                foreach (_client client2 in ClientArr)
+                foreach (_client client in ClientArr)
                 {
-                    if (CE.ID_CLIENT == client2.ID_CLIENT)
+                    if (CE.ID_CLIENT == client.ID_CLIENT)
                     {
-                        this.CBClient.Text = client2.NAME;
+                        this.CBClient.Text = client.NAME;
                     }
                 }
-                foreach (_valuta valuta2 in ValutaArr)
+                foreach (_valuta valuta in ValutaArr)
                 {
-                    if (CE.ID_VALUTA_V == valuta2.ID_VALUTA)
+                    if (CE.ID_VALUTA_V == valuta.ID_VALUTA)
                     {
-                        this.CBValuta_V.SelectedItem = valuta2.SHORT_NAME;
+                        this.CBValuta_V.SelectedItem = valuta.SHORT_NAME;
                     }
-                    if (CE.ID_VALUTA_P == valuta2.ID_VALUTA)
+                    if (CE.ID_VALUTA_P == valuta.ID_VALUTA)
                     {
-                        this.CBValuta_P.SelectedItem = valuta2.SHORT_NAME;
+                        this.CBValuta_P.SelectedItem = valuta.SHORT_NAME;
                     }
                 }
             }
@@ -104,16 +104,16 @@ namespace Finances
             }
             TBSumma.Text = TBSumma.Text.Replace(",", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator);
             TBSumma.Text = TBSumma.Text.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator);
-            double num = 0.0;
+            double summa = 0.0;
             try
             {
-                // On a parse failure num stays 0, so the text is reported as a zero sum.
-                num = Convert.ToDouble(TBSumma.Text);
+                // On a parse failure summa stays 0, so the text is reported as a zero sum.
+                summa = Convert.ToDouble(TBSumma.Text);
             }
             catch
             {
             }
-            return num > 0.0 ? "" : StringsUA.S_EM_SetSumB0 + "\n";
+            return summa > 0.0 ? "" : StringsUA.S_EM_SetSumB0 + "\n";
         }
 
         /// <summary>
@@ -148,30 +148,30 @@ namespace Finances
         {
             if (this.CheckControlsForRightEnter())
             {
-                bool flag = true;
-                string text = this.CBClient.Text.Trim();
+                bool bNewClient = true;
+                string clientName = this.CBClient.Text.Trim();
                 foreach (_client client in this.ClientArr)
                 {
-                    if (text == client.NAME.Trim())
+                    if (clientName == client.NAME.Trim())
                     {
-                        flag = false;
+                        bNewClient = false;
                         this.CE.ID_CLIENT = client.ID_CLIENT;
                     }
                 }
-                if (flag)
+                if (bNewClient)
                 {
-                    _client client2 = new _client();
-                    client2.NAME = text;
-                    client2.ID_CLIENT = this.MAX_ID + 1;
-                    if (this.DB.InsertClient(client2))
+                    _client newClient = new _client();
+                    newClient.NAME = clientName;
+                    newClient.ID_CLIENT = this.MAX_ID + 1;
+                    if (this.DB.InsertClient(newClient))
                     {
-                        this.CE.ID_CLIENT = client2.ID_CLIENT;
+                        this.CE.ID_CLIENT = newClient.ID_CLIENT;
                         // Finance adds the last client to its filter when the count grows.
-                        this.ClientArr.Add(client2);
+                        this.ClientArr.Add(newClient);
                     }
                     else
                     {
-                        MessageBox.Show(client2.NAME + "- " + StringsUA.S_InsertOperation + StringsUA.S_Fails + " \n ", StringsUA.S_ErrorFound, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(newClient.NAME + "- " + StringsUA.S_InsertOperation + StringsUA.S_Fails + " \n ", StringsUA.S_ErrorFound, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
                 }

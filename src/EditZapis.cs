@@ -107,18 +107,18 @@ namespace Finances
             {
                 // Matching by id. If no client matches, the client box stays empty and validation
                 // will ask for one.
-                foreach (_client client2 in ClientArr)
+                foreach (_client client in ClientArr)
                 {
-                    if (z.ID_CLIENT == client2.ID_CLIENT)
+                    if (z.ID_CLIENT == client.ID_CLIENT)
                     {
-                        this.CBClient.Text = client2.NAME;
+                        this.CBClient.Text = client.NAME;
                     }
                 }
-                foreach (_valuta valuta2 in ValutaArr)
+                foreach (_valuta valuta in ValutaArr)
                 {
-                    if (z.ID_VALUTA == valuta2.ID_VALUTA)
+                    if (z.ID_VALUTA == valuta.ID_VALUTA)
                     {
-                        this.CBValuta.SelectedItem = valuta2.SHORT_NAME;
+                        this.CBValuta.SelectedItem = valuta.SHORT_NAME;
                     }
                 }
             }
@@ -175,16 +175,16 @@ namespace Finances
                 this.TBSUMMA.Text = this.TBSUMMA.Text.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator);
                 this.TBSummaPogash.Text = this.TBSummaPogash.Text.Replace(",", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator);
                 this.TBSummaPogash.Text = this.TBSummaPogash.Text.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator);
-                double num = 0.0;
+                double summa = 0.0;
                 try
                 {
-                    // On a parse failure num stays 0, so the text is reported as a zero sum.
-                    num = Convert.ToDouble(this.TBSUMMA.Text);
+                    // On a parse failure summa stays 0, so the text is reported as a zero sum.
+                    summa = Convert.ToDouble(this.TBSUMMA.Text);
                 }
                 catch
                 {
                 }
-                if (num == 0.0)
+                if (summa == 0.0)
                 {
                     rep = rep + StringsUA.S_EM_SetSumB0 + "\n";
                     this.errorProvider1.SetError(this.TBSUMMA, StringsUA.S_EM_SetSumB0);
@@ -253,36 +253,34 @@ namespace Finances
         {
             if (this.CheckControlsForRightEnter())
             {
-                bool flag = true;
-                string text = this.CBClient.Text;
-                text = text.Trim();
+                bool bNewClient = true;
+                string clientName = this.CBClient.Text.Trim();
                 // Names are compared after trimming, so " Ivan " matches "Ivan". With duplicate
                 // names the last match wins.
                 foreach (_client client in this.ClientArr)
                 {
-                    string str2 = client.NAME.Trim();
-                    if (text == str2)
+                    if (clientName == client.NAME.Trim())
                     {
-                        flag = false;
+                        bNewClient = false;
                         this.z.ID_CLIENT = client.ID_CLIENT;
                     }
                 }
-                if (flag)
+                if (bNewClient)
                 {
-                    _client client2 = new _client();
-                    client2.NAME = this.CBClient.Text.Trim();
-                    client2.ID_CLIENT = this.MAX_ID + 1;
+                    _client newClient = new _client();
+                    newClient.NAME = clientName;
+                    newClient.ID_CLIENT = this.MAX_ID + 1;
                     // The client must be stored before the entry so that z.ID_CLIENT refers to an
                     // existing row. On failure no entry is written.
-                    if (this.DB.InsertClient(client2))
+                    if (this.DB.InsertClient(newClient))
                     {
-                        this.z.ID_CLIENT = client2.ID_CLIENT;
+                        this.z.ID_CLIENT = newClient.ID_CLIENT;
                         // Keeps the shared list current so the same name is not inserted again.
-                        this.ClientArr.Add(client2);
+                        this.ClientArr.Add(newClient);
                     }
                     else
                     {
-                        MessageBox.Show(client2.NAME + "- " + StringsUA.S_InsertOperation + StringsUA.S_Fails + " \n ", StringsUA.S_ErrorFound, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(newClient.NAME + "- " + StringsUA.S_InsertOperation + StringsUA.S_Fails + " \n ", StringsUA.S_ErrorFound, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
                 }
