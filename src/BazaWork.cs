@@ -337,7 +337,7 @@ namespace Finances
                 query = string.Format(query, ID_NEW, z.ID_TYP, z.ID_CLIENT, z.DATA.ToOADate().ToString().Replace(",", "."),
                     z.PRYM, z.SUMMA.ToString().Replace(",", "."), z.ID_VALUTA, z.SUMMA_POGASH.ToString().Replace(",", "."));
                 OleDbCommand ins_cmd = new OleDbCommand(query, connection);
-                ins_cmd.Parameters.AddWithValue("?", (object)z.PRYM ?? string.Empty);
+                ins_cmd.Parameters.AddWithValue("?", z.PRYM ?? string.Empty);
                 ins_cmd.ExecuteNonQuery();
                 ins_cmd.Dispose();
             }
@@ -372,7 +372,7 @@ namespace Finances
                     ce.PRYM, ce.SUMM_P.ToString().Replace(",", "."), ce.SUMM_V.ToString().Replace(",", "."),
                     ce.ID_VALUTA_P, ce.ID_VALUTA_V.ToString().Replace(",", "."));
                 OleDbCommand ins_cmd = new OleDbCommand(query, connection);
-                ins_cmd.Parameters.AddWithValue("?", (object)ce.PRYM ?? string.Empty);
+                ins_cmd.Parameters.AddWithValue("?", ce.PRYM ?? string.Empty);
                 ins_cmd.ExecuteNonQuery();
                 ins_cmd.Dispose();
             }
@@ -503,7 +503,7 @@ namespace Finances
 
         public List<_balance> GetBalanceTotal()
         {
-            List<_balance> balanceList = new List<_balance>(); ;
+            List<_balance> balanceList = new List<_balance>();
             try
             {
                 connection.Open();

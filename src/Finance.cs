@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Globalization;
 
 namespace Finances
 {
@@ -9,7 +8,6 @@ namespace Finances
     {
         public BazaWork DB;
 
-        string ssr = CultureInfo.CurrentUICulture.Name;
         public List<_valuta> ValutaArr = new List<_valuta>();
         public List<_client> ClientArr = new List<_client>();
 
@@ -54,7 +52,7 @@ namespace Finances
 
         private void MenuValutaEdit_Click(object sender, EventArgs e)
         {
-            Valuta FormValuta = new Valuta(ValutaArr, DB); ;
+            Valuta FormValuta = new Valuta(ValutaArr, DB);
 
             FormValuta.ShowDialog(this);
             // The dialog edits ValutaArr in place, and Cancel puts fresh objects from the store
@@ -265,9 +263,9 @@ namespace Finances
             {
                 // Re-query only the new entry, by its number and under the current filter. The row
                 // appears at the top only if it matches the filter, and the lists are not rebuilt.
-                String WHER = WhereString() + String.Format(" AND a.N = {0}", zap.N);
+                String WHERE = WhereString() + String.Format(" AND a.N = {0}", zap.N);
 
-                FillListPR(false, 0, WHER);
+                FillListPR(false, 0, WHERE);
 
                 FillStatusBar();
 
@@ -546,17 +544,17 @@ namespace Finances
 
             // Edit and delete need exactly one selected row. The lists are single-select, so this
             // also covers the empty selection.
-            Boolean bTMP = listViewPR.SelectedItems.Count == 1;
-            M_DeletePR.Enabled = bTMP && !bCheckTab;
-            TS_EDIT_PR.Enabled = bTMP && !bCheckTab;
-            tb_DeletePR.Enabled = bTMP && !bCheckTab;
-            tb_EditPR.Enabled = bTMP && !bCheckTab;
+            Boolean bSelected = listViewPR.SelectedItems.Count == 1;
+            M_DeletePR.Enabled = bSelected && !bCheckTab;
+            TS_EDIT_PR.Enabled = bSelected && !bCheckTab;
+            tb_DeletePR.Enabled = bSelected && !bCheckTab;
+            tb_EditPR.Enabled = bSelected && !bCheckTab;
 
-            bTMP = listViewCE.SelectedItems.Count == 1;
-            MenuItem_EditCE.Enabled = bTMP && !bCheckTab;
-            MenuItem_DeleteCE.Enabled = bTMP && !bCheckTab;
-            MI_EditCE.Enabled = bTMP && !bCheckTab;
-            MI_DeleteCE.Enabled = bTMP && !bCheckTab;
+            bSelected = listViewCE.SelectedItems.Count == 1;
+            MenuItem_EditCE.Enabled = bSelected && !bCheckTab;
+            MenuItem_DeleteCE.Enabled = bSelected && !bCheckTab;
+            MI_EditCE.Enabled = bSelected && !bCheckTab;
+            MI_DeleteCE.Enabled = bSelected && !bCheckTab;
             
 
             MNewDC.Enabled = bCheckTab;
@@ -564,11 +562,11 @@ namespace Finances
 
 
 
-            bTMP = listViewDK.SelectedItems.Count == 1;
-            M_EditDC.Enabled = bTMP&&bCheckTab;
-            M_DeleteDC.Enabled = bTMP && bCheckTab;
-            tb_EditDC.Enabled = bTMP && bCheckTab;
-            tb_DeleteDC.Enabled = bTMP && bCheckTab;
+            bSelected = listViewDK.SelectedItems.Count == 1;
+            M_EditDC.Enabled = bSelected&&bCheckTab;
+            M_DeleteDC.Enabled = bSelected && bCheckTab;
+            tb_EditDC.Enabled = bSelected && bCheckTab;
+            tb_DeleteDC.Enabled = bSelected && bCheckTab;
 
         }
 
@@ -587,9 +585,9 @@ namespace Finances
 
             if (FormEditZapis.ShowDialog(this) == DialogResult.OK)
             {
-                String WHER = WhereString() + String.Format(" AND a.N = {0}", zap.N);
+                String WHERE = WhereString() + String.Format(" AND a.N = {0}", zap.N);
 
-                FillListDK(false, 0, WHER);
+                FillListDK(false, 0, WHERE);
 
                 FillStatusBar();
 
@@ -615,7 +613,7 @@ namespace Finances
 
                 if (FormEditZapis.ShowDialog(this) == DialogResult.OK)
                 {
-                    String WHER = WhereString() + String.Format(" AND a.N = {0}", zap.N);
+                    String WHERE = WhereString() + String.Format(" AND a.N = {0}", zap.N);
 
                     // The old row is removed and the edited one is re-inserted at the same
                     // position. If the edited entry no longer matches the filter, no row is
@@ -623,7 +621,7 @@ namespace Finances
                     Int32 ind = listViewPR.SelectedIndices[0];
                     listViewPR.Items.RemoveAt(ind);
 
-                    FillListPR(false, ind, WHER);
+                    FillListPR(false, ind, WHERE);
 
                     if (ind < listViewPR.Items.Count && listViewPR.Items[ind].SubItems[1].Text == zap.N.ToString())
                         listViewPR.SelectedIndices.Add(ind);
@@ -649,12 +647,12 @@ namespace Finances
                 EditZapis FormEditZapis = new EditZapis(zap, ValutaArr, ClientArr, DB, false, true);
                 if (FormEditZapis.ShowDialog(this) == DialogResult.OK)
                 {
-                    String WHER = WhereString() + String.Format(" AND a.N = {0}", zap.N);
+                    String WHERE = WhereString() + String.Format(" AND a.N = {0}", zap.N);
 
                     Int32 ind = listViewDK.SelectedIndices[0];
                     listViewDK.Items.RemoveAt(ind);
 
-                    FillListDK(false, ind, WHER);
+                    FillListDK(false, ind, WHERE);
 
                     if (ind < listViewDK.Items.Count && listViewDK.Items[ind].SubItems[1].Text == zap.N.ToString())
                         listViewDK.SelectedIndices.Add(ind);
@@ -841,9 +839,9 @@ namespace Finances
             {
                 // Exchange entries are keyed by ID_CE and filtered with the two-currency form of
                 // WhereString.
-                String WHER = WhereString(false) + String.Format(" AND a.ID_CE = {0}", CE.ID_CE);
+                String WHERE = WhereString(false) + String.Format(" AND a.ID_CE = {0}", CE.ID_CE);
 
-                FillListCE(false, 0, WHER);
+                FillListCE(false, 0, WHERE);
 
                 FillStatusBar();
 
@@ -868,12 +866,12 @@ namespace Finances
 
                 if (FormEditCE.ShowDialog(this) == DialogResult.OK)
                 {
-                    String WHER = WhereString(false) + String.Format(" AND a.ID_CE = {0}", zap.ID_CE);
+                    String WHERE = WhereString(false) + String.Format(" AND a.ID_CE = {0}", zap.ID_CE);
 
                     Int32 ind = listViewCE.SelectedIndices[0];
                     listViewCE.Items.RemoveAt(ind);
 
-                    FillListCE(false, ind, WHER);
+                    FillListCE(false, ind, WHERE);
 
                     if (ind < listViewCE.Items.Count && listViewCE.Items[ind].SubItems[1].Text == zap.ID_CE.ToString())
                         listViewCE.SelectedIndices.Add(ind);
@@ -944,8 +942,8 @@ namespace Finances
 
         private void проПрограмуToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppAbout dn = new AppAbout();
-            dn.Show();
+            AppAbout FormAbout = new AppAbout();
+            FormAbout.Show();
         }
     }
 }
